@@ -1,0 +1,44 @@
+using System;
+
+namespace Demo_1508МТ015.Log
+{
+    /// <summary>
+    /// A lazily created singleton with no locking, so it assumes its first use happens on a single
+    /// thread.
+    /// </summary>
+    public class Logger : ILog
+    {
+        private static Logger instanse;
+        public bool IsDbg { get; set; }
+
+        private Logger()
+        {
+            // Debug output starts on, and it goes to the console.
+            IsDbg = true;
+        }
+
+        public static Logger getInstance()
+        {
+            if(instanse == null)
+            {
+                instanse = new Logger();
+            }
+            return instanse;
+        }
+
+        public void LogDebug(string msg)
+        {
+            if(IsDbg)
+            {
+                Console.WriteLine(msg);
+            }
+        }
+
+        /// <summary>
+        /// Report messages are accepted and dropped.
+        /// </summary>
+        public void LogReport(string msg)
+        {
+        }
+    }
+}
