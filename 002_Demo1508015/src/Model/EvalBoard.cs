@@ -1,4 +1,3 @@
-using Demo_1508МТ015.Exceptions;
 using Demo_1508МТ015.Log;
 using Demo_1508МТ015.Model.Device;
 using Demo_1508МТ015.Model.Registers.wr;
@@ -42,7 +41,7 @@ namespace Demo_1508МТ015.Model
 
         public abstract string Fout2 { get; set; }
 
-        public abstract string SFvco { get; }
+        public abstract string FvcoText { get; }
 
         public abstract double Fvco { get; set; }
 
@@ -52,13 +51,13 @@ namespace Demo_1508МТ015.Model
 
         public abstract double Fpfd { get; set; }
 
-        public abstract double DividerN { get; set; }
+        public abstract double N { get; set; }
 
-        public abstract bool DoubleReference { get; set; }
+        public abstract bool DBR { get; set; }
 
-        public abstract uint ReferenceDivider { get; set; }
+        public abstract uint RefDivider { get; set; }
 
-        public abstract bool ClockSwitchReset { get; set; }
+        public abstract bool CSR { get; set; }
 
         public abstract bool FL { get; set; }
 
@@ -68,7 +67,7 @@ namespace Demo_1508МТ015.Model
 
         public abstract uint CPCUR { get; set; }
 
-        public abstract uint IntegerDivider { get; set; }
+        public abstract uint IntegerPart { get; set; }
 
         public abstract bool DITH { get; set; }
 
@@ -80,7 +79,7 @@ namespace Demo_1508МТ015.Model
 
         public abstract uint FRAC1 { get; set; }
 
-        public abstract bool Fraction01Enable { get; set; }
+        public abstract bool F01 { get; set; }
 
         public abstract uint NBS { get; set; }
 
@@ -127,15 +126,15 @@ namespace Demo_1508МТ015.Model
         /// Index equals register number, and writeRegs relies on this order.
         /// </summary>
         private WriteRegister[] wr = new WriteRegister[8];
-        protected DividerRegister Register0; 
-        protected FractionOneRegister Register1;
-        protected ModulusRegister Register2;
-        protected ChargePumpRegister Register3; 
-        protected ControlRegister Register4;
-        protected OutputControlRegister Register5;
-        protected PhaseRegister Register6;
-        protected TimingRegister Register7;
-        protected Registers.rd.VcoStatusRegister ReadRegister7;
+        protected DividerRegister r0; 
+        protected FractionOneRegister r1;
+        protected ModulusRegister r2;
+        protected ChargePumpRegister r3; 
+        protected ControlRegister r4;
+        protected OutputControlRegister r5;
+        protected PhaseRegister r6;
+        protected TimingRegister r7;
+        protected Registers.rd.VcoStatusRegister r7r;
         protected bool lockWR = false;
 
         protected ILog log = Logger.getInstance();
@@ -145,23 +144,23 @@ namespace Demo_1508МТ015.Model
         public EvalBoard(InputOutput io)
         {
             this.io = io;
-            Register0 = new DividerRegister(io);
-            wr[0] = Register0;
-            Register1 = new FractionOneRegister(io);
-            wr[1] = Register1;
-            Register2 = new ModulusRegister(io);
-            wr[2] = Register2;
-            Register3 = new ChargePumpRegister(io);
-            wr[3] = Register3;
-            Register4 = new ControlRegister(io);
-            wr[4] = Register4;
-            Register5 = new OutputControlRegister(io);
-            wr[5] = Register5;
-            Register6 = new PhaseRegister(io);
-            wr[6] = Register6;
-            Register7 = new TimingRegister(io);    
-            wr[7] = Register7;
-            ReadRegister7 = new Registers.rd.VcoStatusRegister(io);
+            r0 = new DividerRegister(io);
+            wr[0] = r0;
+            r1 = new FractionOneRegister(io);
+            wr[1] = r1;
+            r2 = new ModulusRegister(io);
+            wr[2] = r2;
+            r3 = new ChargePumpRegister(io);
+            wr[3] = r3;
+            r4 = new ControlRegister(io);
+            wr[4] = r4;
+            r5 = new OutputControlRegister(io);
+            wr[5] = r5;
+            r6 = new PhaseRegister(io);
+            wr[6] = r6;
+            r7 = new TimingRegister(io);    
+            wr[7] = r7;
+            r7r = new Registers.rd.VcoStatusRegister(io);
             // Every Fpfd change recomputes NBS.
             fpfdChanged += EvalBoard_fpfdChanged; 
         }
@@ -200,17 +199,17 @@ namespace Demo_1508МТ015.Model
         protected double getFvco()
         {
             double res = 0.0;
-            int pre = DoubleReference ? 1 : 0;
+            int pre = DBR ? 1 : 0;
             switch (MUXFB)
             {
                 case 0:
-                    res = 100.0 * (1 + pre) / ReferenceDivider * DividerN;
+                    res = 100.0 * (1 + pre) / RefDivider * N;
                     break;
                 case 1:
-                    res = 100.0 * (1 + pre) / ReferenceDivider * DividerN * Math.Pow(2, DIV1);
+                    res = 100.0 * (1 + pre) / RefDivider * N * Math.Pow(2, DIV1);
                     break;
                 case 2:
-                    res = 100.0 * (1 + pre) / ReferenceDivider * DividerN * Math.Pow(2, DIV2);
+                    res = 100.0 * (1 + pre) / RefDivider * N * Math.Pow(2, DIV2);
                     break;
             }
             log.LogDebug("Fvco cnt=" + res);
@@ -311,7 +310,7 @@ namespace Demo_1508МТ015.Model
         }
 
         /// <summary>
-        /// Can change ReferenceDivider as a side effect. It is reset to 100 when nint * R is not a
+        /// Can change RefDivider as a side effect. It is reset to 100 when nint * R is not a
         /// multiple of 100, and set to 200 when N would fall below 30. For example, nint = 20 gives
         /// R = 200 and N = 40. For MUXFB = 2, nint stays 0.
         /// </summary>
@@ -327,13 +326,13 @@ namespace Demo_1508МТ015.Model
                     nint = roundToInt(fout);
                     break;
             }
-            if((nint * ReferenceDivider % 100) != 0)
-                ReferenceDivider = 100;
-            uint n = (nint * ReferenceDivider) / 100; 
+            if((nint * RefDivider % 100) != 0)
+                RefDivider = 100;
+            uint n = (nint * RefDivider) / 100; 
             if(n < 30)
             {
-                ReferenceDivider = 200;
-                n = (nint * ReferenceDivider) / 100;
+                RefDivider = 200;
+                n = (nint * RefDivider) / 100;
             }
             return n;
         }
@@ -347,16 +346,16 @@ namespace Demo_1508МТ015.Model
             switch (MODSEL)
             {
                 case 0:
-                    n = IntegerDivider + (double)FRAC2 / MOD2;
+                    n = IntegerPart + (double)FRAC2 / MOD2;
                     break;
                 case 1:
-                    n = IntegerDivider + FRAC1 / Math.Pow(2,24);
+                    n = IntegerPart + FRAC1 / Math.Pow(2,24);
                     break;
                 case 2:
-                    n = IntegerDivider + (FRAC1 + (double)FRAC2 / MOD2) / Math.Pow(2, 24);
+                    n = IntegerPart + (FRAC1 + (double)FRAC2 / MOD2) / Math.Pow(2, 24);
                     break;
                 case 3:
-                    n = IntegerDivider;
+                    n = IntegerPart;
                     break;
             }
             return n;
@@ -364,8 +363,8 @@ namespace Demo_1508МТ015.Model
 
         protected double getFpfd()
         {
-            int d = !DoubleReference ? 1 : 2;
-            return 100.0 * d / ReferenceDivider;
+            int d = !DBR ? 1 : 2;
+            return 100.0 * d / RefDivider;
         }
 
         protected double getFout1(double fvco)

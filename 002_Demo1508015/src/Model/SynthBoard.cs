@@ -97,7 +97,7 @@ namespace Demo_1508МТ015.Model
                 NotifyPropertyChanged("Fout1");
                 NotifyPropertyChanged("SFout1");
 
-                log.d("Fout1=" + Fout1);                
+                log.LogDebug("Fout1=" + Fout1);                
 
                 lockFupdate = false;
             }
@@ -146,7 +146,7 @@ namespace Demo_1508МТ015.Model
             set
             {
                 fvco = value;
-                log.d("Fvco=" + Fvco);
+                log.LogDebug("Fvco=" + Fvco);
                 NotifyPropertyChanged("FvcoText");
 
                 // lockWR is set during freqUpdate, so Fout1 is not recomputed from a partly
@@ -227,7 +227,7 @@ namespace Demo_1508МТ015.Model
             set
             {
                 fpfd = value;
-                log.d("Fpfd=" + Fpfd);
+                log.LogDebug("Fpfd=" + Fpfd);
                 NotifyPropertyChanged("Fpfd");
 
 
@@ -245,7 +245,7 @@ namespace Demo_1508МТ015.Model
             set
             {
                 this.n = value;
-                log.d("N=" + N);
+                log.LogDebug("N=" + N);
 
                 if (lockWR == false) updFvco();
             }
@@ -263,7 +263,7 @@ namespace Demo_1508МТ015.Model
                 if (lockWR == true) return;
                 if (writeRegs() == true)
                 {
-                    log.d("DIV1=" + DIV1);
+                    log.LogDebug("DIV1=" + DIV1);
                     NotifyPropertyChanged("DIV1");
 
                     updFvco();
@@ -279,15 +279,15 @@ namespace Demo_1508МТ015.Model
         {
             get
             {
-                return r2.DBR;
+                return r2.ReferenceDoubler;
             }
             set
             {
-                r2.DBR = value;
+                r2.ReferenceDoubler = value;
                 if (lockWR == true) return;
                 if (writeRegs() == true)
                 {
-                    log.d("DBR=" + DBR);
+                    log.LogDebug("DBR=" + DBR);
                     NotifyPropertyChanged("DBR");
 
                     updFpfd();
@@ -312,7 +312,7 @@ namespace Demo_1508МТ015.Model
                 // This write is not skipped under lockWR, unlike most divider setters.
                 if (writeRegs() == true)
                 {
-                    log.d("MUXFB=" + MUXFB);
+                    log.LogDebug("MUXFB=" + MUXFB);
                     NotifyPropertyChanged("MUXFB");
 
                     updN();
@@ -335,7 +335,7 @@ namespace Demo_1508МТ015.Model
                 if (lockWR == true) return;
                 if (writeRegs() == true)
                 {
-                    log.d("R=" + RefDivider);
+                    log.LogDebug("R=" + RefDivider);
                     NotifyPropertyChanged("RefDivider");
 
                     updFpfd();
@@ -356,7 +356,7 @@ namespace Demo_1508МТ015.Model
                 if (lockWR == true) return;
                 if (writeRegs() == true)
                 {
-                    log.d("INT=" + IntegerPart);
+                    log.LogDebug("INT=" + IntegerPart);
                     NotifyPropertyChanged("IntegerPart");
                     updN();
                 }
@@ -374,7 +374,7 @@ namespace Demo_1508МТ015.Model
                 r3.CPCUR = value;
                 if (writeRegs() == true)
                 {
-                    log.d("CPCUR=" + CPCUR);
+                    log.LogDebug("CPCUR=" + CPCUR);
                     NotifyPropertyChanged("CPCUR");
                 }
             }
@@ -384,19 +384,19 @@ namespace Demo_1508МТ015.Model
         {
             get
             {
-                return r4.NBS;
+                return r4.NoiseBandwidthSelect;
             }
             set
             {
                 // Zero is raised to 1.
                 if (value < 1) value = 1;
-                r4.NBS = value;
+                r4.NoiseBandwidthSelect = value;
                 if (lockWR == true) return;
                 // Writes only register 4 and not the whole set, since NBS affects no derived
                 // frequency.
                 if (r4.write() == true)
                 {
-                    log.d("NBS=" + NBS);
+                    log.LogDebug("NBS=" + NBS);
                     NotifyPropertyChanged("NBS");
                 }
             }
@@ -413,7 +413,7 @@ namespace Demo_1508МТ015.Model
                 r5.MUXCMOS = value;
                 if (r5.write() == true)
                 {
-                    log.d("MUXCMOS=" + MUXCMOS);
+                    log.LogDebug("MUXCMOS=" + MUXCMOS);
                     NotifyPropertyChanged("MUXCMOS");
                     updFcmos();
                 }
@@ -431,7 +431,7 @@ namespace Demo_1508МТ015.Model
                 r5.MUXLVDS = value;
                 if (r5.write() == true)
                 {
-                    log.d("MUXLVDS=" + MUXLVDS);
+                    log.LogDebug("MUXLVDS=" + MUXLVDS);
                     NotifyPropertyChanged("MUXLVDS");
                     updFlvds();
                 }
@@ -449,7 +449,7 @@ namespace Demo_1508МТ015.Model
                 r5.BUF1_EN = value;
                 if (r5.write() == true)
                 {
-                    log.d("BUF1_EN=" + BUF1_EN);
+                    log.LogDebug("BUF1_EN=" + BUF1_EN);
                     NotifyPropertyChanged("BUF1_EN");
                 }
             }
@@ -472,7 +472,7 @@ namespace Demo_1508МТ015.Model
                 r5.BUF2_EN = value;
                 if (r5.write() == true)
                 {
-                    log.d("BUF2_EN=" + BUF2_EN);
+                    log.LogDebug("BUF2_EN=" + BUF2_EN);
                     NotifyPropertyChanged("BUF2_EN");
                     getFout2();
                 }
@@ -494,7 +494,7 @@ namespace Demo_1508МТ015.Model
                 r5.BPWR1 = value;
                 if (r5.write() == true)
                 {
-                    log.d("BPWR1=" + BPWR1);
+                    log.LogDebug("BPWR1=" + BPWR1);
                     NotifyPropertyChanged("BPWR1");
                 }
             }
@@ -510,7 +510,7 @@ namespace Demo_1508МТ015.Model
                 r5.BPWR2 = value;
                 if (r5.write() == true)
                 {
-                    log.d("BPWR2=" + BPWR2);
+                    log.LogDebug("BPWR2=" + BPWR2);
                     NotifyPropertyChanged("BPWR2");
                 }
             }
@@ -528,7 +528,7 @@ namespace Demo_1508МТ015.Model
                 if (lockWR == true) return;
                 if (writeRegs() == true)
                 {
-                    log.d("MODSEL=" + MODSEL);
+                    log.LogDebug("MODSEL=" + MODSEL);
                     NotifyPropertyChanged("MODSEL");
                     updN();
                 }
@@ -546,7 +546,7 @@ namespace Demo_1508МТ015.Model
                 r4.MUXOUT = value;
                 if (r4.write() == true)
                 {
-                    log.d("MUXOUT=" + MUXOUT);
+                    log.LogDebug("MUXOUT=" + MUXOUT);
                     NotifyPropertyChanged("MUXOUT");
                 }
             }
@@ -564,7 +564,7 @@ namespace Demo_1508МТ015.Model
                 if (lockWR == true) return;
                 if (writeRegs() == true)
                 {
-                    log.d("FRAC2=" + FRAC2);
+                    log.LogDebug("FRAC2=" + FRAC2);
                     NotifyPropertyChanged("FRAC2");
                     updN();
                 }
@@ -582,7 +582,7 @@ namespace Demo_1508МТ015.Model
                 if (lockWR == true) return;
                 if (writeRegs() == true)
                 {
-                    log.d("MOD2=" + MOD2);
+                    log.LogDebug("MOD2=" + MOD2);
                     NotifyPropertyChanged("MOD2");
                     updN();
                 }
@@ -603,7 +603,7 @@ namespace Demo_1508МТ015.Model
                 if (lockWR == true) return;
                 if (writeRegs() == true)
                 {
-                    log.d("FRAC1=" + FRAC1);
+                    log.LogDebug("FRAC1=" + FRAC1);
                     NotifyPropertyChanged("FRAC1");
                     updN();
                 }
@@ -622,7 +622,7 @@ namespace Demo_1508МТ015.Model
                 if (lockWR == true) return;
                 if (writeRegs() == true)
                 {
-                    log.d("DIV2=" + DIV2);
+                    log.LogDebug("DIV2=" + DIV2);
                     NotifyPropertyChanged("DIV2");
 
                     updFvco();
@@ -638,14 +638,14 @@ namespace Demo_1508МТ015.Model
         {
             get
             {
-                return r1.F01;
+                return r1.FractionalMode;
             }
             set
             {
-                r1.F01 = value;
+                r1.FractionalMode = value;
                 if (r1.write() == true)
                 {
-                    log.d("F01=" + F01);
+                    log.LogDebug("F01=" + F01);
                     NotifyPropertyChanged("F01");
                 }
             }
@@ -662,7 +662,7 @@ namespace Demo_1508МТ015.Model
                 r1.DITH = value;
                 if (r1.write() == true)
                 {
-                    log.d("DITH=" + DITH);
+                    log.LogDebug("DITH=" + DITH);
                     NotifyPropertyChanged("DITH");
                 }
             }
@@ -685,7 +685,7 @@ namespace Demo_1508МТ015.Model
                 r5.LVDS_EN = value;
                 if (r5.write() == true)
                 {
-                    log.d("LVDS_EN=" + LVDS_EN);
+                    log.LogDebug("LVDS_EN=" + LVDS_EN);
                     NotifyPropertyChanged("LVDS_EN");
                 }
                 if(value == true)
@@ -709,7 +709,7 @@ namespace Demo_1508МТ015.Model
                 r5.CMOS_EN = value;
                 if (r5.write() == true)
                 {
-                    log.d("CMOS_EN=" + CMOS_EN);
+                    log.LogDebug("CMOS_EN=" + CMOS_EN);
                     NotifyPropertyChanged("CMOS_EN");
                 }
                 if (value == true)
@@ -730,7 +730,7 @@ namespace Demo_1508МТ015.Model
                 r5.CSR = value;
                 if (r5.write() == true)
                 {
-                    log.d("CSR=" + CSR);
+                    log.LogDebug("CSR=" + CSR);
                     NotifyPropertyChanged("CSR");
                 }
             }
@@ -740,14 +740,14 @@ namespace Demo_1508МТ015.Model
         {
             get
             {
-                return r4.FL;
+                return r4.FastLock;
             }
             set
             {
-                r4.FL = value;
+                r4.FastLock = value;
                 if (r4.write() == true)
                 {
-                    log.d("FL=" + FL);
+                    log.LogDebug("FL=" + FL);
                     NotifyPropertyChanged("FL");
                 }
             }
@@ -764,7 +764,7 @@ namespace Demo_1508МТ015.Model
                 r7.TIMEFL = value;
                 if (r7.write() == true)
                 {
-                    log.d("TIMEFL=" + TIMEFL);
+                    log.LogDebug("TIMEFL=" + TIMEFL);
                     NotifyPropertyChanged("TIMEFL");
                 }
             }
@@ -781,7 +781,7 @@ namespace Demo_1508МТ015.Model
                 r5.SHDN = value;
                 if (r5.write() == true)
                 {
-                    log.d("SHDN=" + SHDN);
+                    log.LogDebug("SHDN=" + SHDN);
                     NotifyPropertyChanged("SHDN");
                 }
             }
@@ -798,7 +798,7 @@ namespace Demo_1508МТ015.Model
                 r5.MUTE = value;
                 if(r5.write() == true)
                 {
-                    log.d("MUTE=" + MUTE);
+                    log.LogDebug("MUTE=" + MUTE);
                     NotifyPropertyChanged("MUTE");
                 }
             }
@@ -808,14 +808,14 @@ namespace Demo_1508МТ015.Model
         {
             get
             {
-                return r4.LDPT;
+                return r4.LockDetectPrecision;
             }
             set
             {
-                r4.LDPT = value;
+                r4.LockDetectPrecision = value;
                 if (r4.write() == true)
                 {
-                    log.d("LDPT=" + LDPT);
+                    log.LogDebug("LDPT=" + LDPT);
                 }
             }
         }
@@ -936,25 +936,25 @@ namespace Demo_1508МТ015.Model
             // values that were not sent.
             if(writeRegs() == true)
             {
-                log.d("DIV1=" + DIV1);
+                log.LogDebug("DIV1=" + DIV1);
                 NotifyPropertyChanged("DIV1");
 
-                log.d("MODSEL=" + MODSEL);
+                log.LogDebug("MODSEL=" + MODSEL);
                 NotifyPropertyChanged("MODSEL");
 
-                log.d("R=" + RefDivider);
+                log.LogDebug("R=" + RefDivider);
                 NotifyPropertyChanged("RefDivider");
 
-                log.d("MOD2=" + MOD2);
+                log.LogDebug("MOD2=" + MOD2);
                 NotifyPropertyChanged("MOD2");
 
-                log.d("INT=" + IntegerPart);
+                log.LogDebug("INT=" + IntegerPart);
                 NotifyPropertyChanged("IntegerPart");
 
-                log.d("FRAC2=" + FRAC2);
+                log.LogDebug("FRAC2=" + FRAC2);
                 NotifyPropertyChanged("FRAC2");
 
-                log.d("NBS=" + NBS);
+                log.LogDebug("NBS=" + NBS);
                 NotifyPropertyChanged("NBS");
 
                 updN();

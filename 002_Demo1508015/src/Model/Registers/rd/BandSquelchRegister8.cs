@@ -7,7 +7,7 @@ namespace Demo_1508МТ015.Model.Registers.rd
     /// Read-only register 8; BANDSQ is exposed through a getter only, so it has no setter and
     /// nothing is written back.
     /// </summary>
-    public class BandSquelchRegister8 : RegisterBase
+    public class BandSquelchRegister8 : ReadRegister
     {
         public uint BANDSQ { get { return GetField(_bandsq); } }
 

@@ -6,7 +6,7 @@ namespace Demo_1508МТ015.Model.Registers.rd
     /// <summary>
     /// Read-only register 9 with the same BANDSQ getter shape as register 8, built with address 9.
     /// </summary>
-    public class BandSquelchRegister9 : RegisterBase
+    public class BandSquelchRegister9 : ReadRegister
     {
         public uint BANDSQ { get { return GetField(_bandsq); } }
 

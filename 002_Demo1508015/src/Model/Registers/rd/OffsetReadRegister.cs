@@ -7,7 +7,7 @@ namespace Demo_1508МТ015.Model.Registers.rd
     /// Read-only register at address 10; there is no setter, so the value comes only from the
     /// device.
     /// </summary>
-    public class OffsetReadRegister : RegisterBase
+    public class OffsetReadRegister : ReadRegister
     {
         public uint CPOFSET
         {

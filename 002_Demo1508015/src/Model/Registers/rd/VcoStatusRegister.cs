@@ -7,7 +7,7 @@ namespace Demo_1508МТ015.Model.Registers.rd
     /// Read-only status at address 7, the same address as TimingRegister. Here the address refers
     /// to the read side.
     /// </summary>
-    public class VcoStatusRegister : RegisterBase
+    public class VcoStatusRegister : ReadRegister
     {
         /// <summary>
         /// 0 - синтезатор не готов, идёт поиск полосы
