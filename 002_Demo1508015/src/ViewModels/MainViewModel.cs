@@ -69,6 +69,7 @@ namespace Demo_1508МТ015.ViewModels
             device = new Model.Device.Device();
             device.errMsgEvent += onErrMsg;
             device.infMsgEvent += onInfMsg;
+            device.errorEvent += Device_errorEvent;
             // The device is opened before the board is built on it, so detection is requested
             // before the board is used.
             device.open();
@@ -134,7 +135,18 @@ namespace Demo_1508МТ015.ViewModels
         private void open()
         {
             OpenFileDialog dlg = new OpenFileDialog();
-            dlg.ShowDialog();
+            if (dlg.ShowDialog() == true)
+            {
+                // Reads back what save writes: one line per register, in eval.registers order,
+                // each ending with the word as 0xXXXXXXXX.
+                string[] lines = System.IO.File.ReadAllLines(dlg.FileName);
+                for (int i = 0; i < eval.registers.Length; i++)
+                {
+                    Register r = eval.registers[i];
+                    r.Data = Convert.ToUInt32(lines[i].Substring(lines[i].LastIndexOf(' ') + 1), 16);
+                    device.write((WriteRegister)r);
+                }
+            }
         }
         private void save()
         {
