@@ -44,7 +44,7 @@ namespace Fenbevel
             }
             set
             {
-                if (value < 0 || value > 1 || value == 1)
+                if (value < 0 || value > 3 || value == 1)
                 {
                     throw new Exception("Неверное значение поля SDN в Register 2, должно быть 0, 2 или 3.");
                 }

@@ -7,8 +7,8 @@ namespace Fenbevel
         public WrReg1() : base(1) { }
         public void SetMODSEL(UInt32 value)
         {
-            if (value > 4)
-                value = 4;
+            if (value > 3)
+                value = 3;
             WriteToReg(value, 30, 31);
         }
         /// <summary>

@@ -868,8 +868,10 @@ namespace Demo_1508МТ015.Model
 
             
             uint div1 = 0;
-            Fvco = getFvco(value, ref div1);
+            double fvco = getFvco(value, ref div1);
+            // DIV1 is set first, so the outputs that Fvco recomputes use the new divider.
             DIV1 = div1;
+            Fvco = fvco;
 
             // Fractional mode for fine steps. The phase detector runs at 100/R, for example 50
             // with R = 2.
