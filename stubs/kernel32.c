@@ -16,9 +16,10 @@
 #define SECTOR_SIZE 512
 #define BOARD_OFFSET (512u * 7)
 
-static const char board_id[] = "Fenbevel USB Module New Lipnik 2 ";
+#define BOARD_ID "Fenbevel USB Module New Lipnik 2 "
+
 static void *const board_handle = (void *)(intptr_t)0x1508;
-static unsigned char sector[SECTOR_SIZE];
+static unsigned char sector[SECTOR_SIZE] = BOARD_ID;
 static uint32_t registers[8];
 static uint32_t position;
 
@@ -64,7 +65,7 @@ static void command(const unsigned char *in)
         fprintf(stderr, "board: code %d\n", code);
     }
     memset(sector, 0, SECTOR_SIZE);
-    memcpy(sector, board_id, sizeof board_id - 1);
+    memcpy(sector, BOARD_ID, sizeof BOARD_ID - 1);
     sector[0x20] = in[0x20];
     sector[0x21] = in[0x21];
     sector[0x23] = 0x01;
@@ -80,8 +81,6 @@ void *CreateFile(const char *name, uint32_t access, uint32_t share, uint32_t sec
     size_t n = strlen(prefix);
     if (drive == NULL || name == NULL || strncmp(name, prefix, n) != 0 || strcmp(name + n, drive) != 0)
         return (void *)(intptr_t)-1;
-    if (sector[0] == 0)
-        memcpy(sector, board_id, sizeof board_id - 1);
     return board_handle;
 }
 
