@@ -1,9 +1,11 @@
 /*
- * Stand-in for the evaluation board and for the four kernel32 calls that reach it
- * (CreateFile, SetFilePointer, ReadFile, WriteFile), as Ralrono.Sector declares them.
+ * Stand-in for the evaluation board and for the five kernel32 calls that reach it
+ * (CreateFile, SetFilePointer, ReadFile, WriteFile, CloseHandle), as Ralrono.Sector declares them.
  * Built into libkernel32.so, which Mono loads for DllImport("kernel32") off Windows.
  *
  * The board sits on \\.\PHYSICALDRIVE<EVAL_BOARD_DRIVE>; its sector 7 starts with the board ID.
+ * The drives below it are plain disks with an empty sector 7. Like an OS, the stand-in hands out
+ * at most HANDLES open handles at once: handles that are never closed use them up.
  * A sector written there is a command (counter 0x20-0x21, code 0x22, word 0x28, second word 0x30);
  * the sector read back is the reply (counter, status 0x23 = 1, error bits 0x24 from
  * EVAL_BOARD_ERROR, reply word 0x2C from EVAL_BOARD_REG<REGSEL>). Each command is printed on stderr.
@@ -18,7 +20,10 @@
 
 #define BOARD_ID "Fenbevel USB Module New Lipnik 2 "
 
-static void *const board_handle = (void *)(intptr_t)0x1508;
+#define HANDLES 64
+#define HANDLE_BASE 0x1500
+
+static int opened[HANDLES]; /* 0: free, else 1 + the drive number */
 static unsigned char sector[SECTOR_SIZE] = BOARD_ID;
 static uint32_t registers[8];
 static uint32_t position;
@@ -27,6 +32,19 @@ static uint32_t env_hex(const char *name)
 {
     const char *value = getenv(name);
     return value ? (uint32_t)strtoul(value, NULL, 16) : 0;
+}
+
+static int board_drive(void)
+{
+    const char *drive = getenv("EVAL_BOARD_DRIVE");
+    return drive ? atoi(drive) : -1;
+}
+
+/* The drive number an open handle stands for, or -1. */
+static int drive_of(void *file)
+{
+    intptr_t slot = (intptr_t)file - HANDLE_BASE;
+    return slot >= 0 && slot < HANDLES ? opened[slot] - 1 : -1;
 }
 
 static uint32_t get_word(const unsigned char *buf, int at)
@@ -76,17 +94,30 @@ static void command(const unsigned char *in)
 void *CreateFile(const char *name, uint32_t access, uint32_t share, uint32_t security,
                  uint32_t disposition, uint32_t flags, int32_t template_file)
 {
-    const char *drive = getenv("EVAL_BOARD_DRIVE");
     const char *prefix = "\\\\.\\PHYSICALDRIVE";
     size_t n = strlen(prefix);
-    if (drive == NULL || name == NULL || strncmp(name, prefix, n) != 0 || strcmp(name + n, drive) != 0)
+    if (name == NULL || strncmp(name, prefix, n) != 0 || name[n] < '0' || name[n] > '9'
+        || atoi(name + n) > board_drive())
         return (void *)(intptr_t)-1;
-    return board_handle;
+    for (int slot = 0; slot < HANDLES; slot++)
+        if (!opened[slot]) {
+            opened[slot] = 1 + atoi(name + n);
+            return (void *)(intptr_t)(HANDLE_BASE + slot);
+        }
+    return (void *)(intptr_t)-1;
+}
+
+int CloseHandle(void *file)
+{
+    if (drive_of(file) < 0)
+        return 0;
+    opened[(intptr_t)file - HANDLE_BASE] = 0;
+    return 1;
 }
 
 int SetFilePointer(void *file, uint32_t distance, uint32_t distance_high, uint32_t method)
 {
-    if (file != board_handle)
+    if (drive_of(file) < 0)
         return 0;
     position = distance;
     return 1;
@@ -94,10 +125,11 @@ int SetFilePointer(void *file, uint32_t distance, uint32_t distance_high, uint32
 
 int ReadFile(void *file, void *buffer, int32_t count, int32_t *read, int32_t overlapped)
 {
-    if (file != board_handle)
+    int drive = drive_of(file);
+    if (drive < 0)
         return 0;
     memset(buffer, 0, count);
-    if (position == BOARD_OFFSET)
+    if (drive == board_drive() && position == BOARD_OFFSET)
         memcpy(buffer, sector, count < SECTOR_SIZE ? count : SECTOR_SIZE);
     if (read)
         *read = count;
@@ -106,9 +138,10 @@ int ReadFile(void *file, void *buffer, int32_t count, int32_t *read, int32_t ove
 
 int WriteFile(void *file, const void *buffer, int32_t count, int32_t *written, int32_t overlapped)
 {
-    if (file != board_handle)
+    int drive = drive_of(file);
+    if (drive < 0)
         return 0;
-    if (position == BOARD_OFFSET && count >= SECTOR_SIZE)
+    if (drive == board_drive() && position == BOARD_OFFSET && count >= SECTOR_SIZE)
         command(buffer);
     if (written)
         *written = count;

@@ -79,6 +79,11 @@ namespace Ralrono
         [DllImport("kernel32.dll", SetLastError = true)]
         private static extern unsafe bool WriteFile(IntPtr handle, void* buffer, int numBytesToWrite,
            int* numBytesWritten, int lpOverlapped);
+        /// <summary>
+        /// Функция API Windows для закрытия хэндла устройства
+        /// </summary>
+        [DllImport("kernel32", SetLastError = true)]
+        private static extern bool CloseHandle(IntPtr hObject);
         #endregion
         #region Публичные методы и поля
         
@@ -121,7 +126,7 @@ namespace Ralrono
                 string str_cur = physicalDrives + i;
 
                 // This local handle hides the field. Only the handle of the matching drive is
-                // stored in this._hDevice.
+                // stored in this._hDevice; the others are closed.
                 IntPtr _hDevice = CreateFile(str_cur, GENERIC_READ | GENERIC_WRITE, FILE_SHARE_READ | FILE_SHARE_WRITE, // получение хэндла
                 0u, OPEN_EXISTING, FILE_FLAG_NO_BUFFERING, 0);
 
@@ -145,6 +150,7 @@ namespace Ralrono
                 }
                 if (usbFlag) // если совпало - присваиваем, выводим сообщение и возвращаем true
                 {
+                    if (this._hDevice != IntPtr.Zero) CloseHandle(this._hDevice);
                     this._hDevice = _hDevice;
                     
                     // True is reported only on the change from disconnected. A repeated successful
@@ -156,6 +162,7 @@ namespace Ralrono
                     _isConnected = true;
                     return true;
                 }
+                CloseHandle(_hDevice);
             }
             _isConnected = false;
             // False is reported after every failed scan. Invoking with no subscriber throws, so

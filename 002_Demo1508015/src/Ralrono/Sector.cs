@@ -66,6 +66,9 @@ namespace Ralrono
             int* numBytesWritten,            // number of bytes written
             int lpOverlapped);
 
+        [DllImport("kernel32", SetLastError = true)]
+        private static extern bool CloseHandle(IntPtr hObject);
+
         public string usbDeviceID { get => _usbDeviceID; set => _usbDeviceID = value; }
 
         public Sector(string _usbDeviceID)
@@ -87,7 +90,7 @@ namespace Ralrono
             string device = @"\\.\PHYSICALDRIVE";
 
             // Probes PHYSICALDRIVE0 to PHYSICALDRIVE5 in order and keeps the first drive whose
-            // sector begins with the ID bytes.
+            // sector begins with the ID bytes; the other handles and the one kept before are closed.
             for (int id = 0; id <= 5; id++)
             {
                 bool found = true;
@@ -113,6 +116,7 @@ namespace Ralrono
 
                 if (found)
                 {
+                    if (this._hDevice != IntPtr.Zero) CloseHandle(this._hDevice);
                     this._hDevice = _hDevice;
                     // Raised only on the change to connected, so repeated polling of a present
                     // board stays silent.
@@ -120,6 +124,7 @@ namespace Ralrono
                     _isConnected = true;
                     return true;
                 }
+                CloseHandle(_hDevice);
             }
             // Reports false when a connected board disappears, and also once on the very first
             // failed probe so subscribers learn the initial state.

@@ -105,5 +105,18 @@ namespace Demo1508015.Tests
             Assert.True(device.read(new byte[] { 0x38, 0, 0, 0 }, out word));
             Assert.Equal(new byte[] { 0x77, 0x56, 0x34, 0x12 }, word);
         }
+
+        [Fact]
+        public void RescansKeepTheBoardOpen()
+        {
+            // Drives 0-2 are plain disks; each scan must close their handles and the one it replaces.
+            Environment.SetEnvironmentVariable("EVAL_BOARD_DRIVE", "3");
+            var device = new Device();
+            device.open();
+            for (int i = 0; i < 20; i++)
+                device.open();
+            Assert.True(device.IsConnected);
+            Assert.True(device.write(new PhaseRegister(device)));
+        }
     }
 }
