@@ -97,6 +97,7 @@ namespace Fenbevel
             }
             private set
             {
+                this.address = value;
                 // Addresses 0-7 are ORed into bits 0-2. Larger values leave reg unchanged.
                 if (value >= 0 && value <= 7)
                 {

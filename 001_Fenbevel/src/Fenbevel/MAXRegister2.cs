@@ -63,10 +63,11 @@ namespace Fenbevel
             }
             set
             {
-                if (value < 0 || value > 12 || (value >= 7 && value <= 11))
+                if (value < 0 || value > 12 || value == 7)
                 {
                     throw new Exception("Неверное значение поля MUX в Register 2, должно быть [0;6] и [8;12].");
                 }
+                // The field keeps the low three bits of the code; bit 3 is MAXRegister5.MUX.
                 WriteToReg((uint)value, 26, 28);
             }
         }

@@ -84,9 +84,9 @@ namespace Fenbevel
             }
             set
             {
-                if (value < 1 || value > 1023)
+                if (value < 1 || value > 255)
                 {
-                    throw new Exception("Неверное значение поля BS в Register 4. Должно лежать в диапазоне [1;7].");
+                    throw new Exception("Неверное значение поля BS в Register 4. Должно лежать в диапазоне [1;255].");
                 }
                 WriteToReg((uint)value, 12, 19);
             }

@@ -57,8 +57,8 @@ namespace Fenbevel
         {
             get
             {
-                // This one-bit MUX belongs to register 5 and is independent of the three-bit MUX
-                // field in MAXRegister2.
+                // This one-bit MUX belongs to register 5: it is bit 3 of the MUX code whose low
+                // three bits MAXRegister2.MUX holds.
                 return (int)ReadFromReg(18);
             }
             set

@@ -371,6 +371,7 @@ namespace Fenbevel {
             frmAbout jj = new frmAbout();
             if (jj == null || jj.IsDisposed) jj = new frmAbout();
             jj.ShowDialog(this);
+            jj.Dispose();
         }
 
         private void WriteToolStripMenuItem_Click(object sender, EventArgs e) {

@@ -96,6 +96,10 @@ namespace Fenbevel.Tests
             r2.SDN = 2;
             Assert.Equal(2, r2.SDN);
             Assert.Throws<Exception>(() => r2.R = 1024);
+            Assert.Throws<Exception>(() => r2.MUX = 7);
+            r2.MUX = 9;
+            Assert.Equal(1, r2.MUX);
+            Assert.Equal(2u, r2.Address);
 
             var r3 = new MAXRegister3();
             Assert.Equal(1, r3.CDIV);
@@ -106,6 +110,7 @@ namespace Fenbevel.Tests
 
             var r4 = new MAXRegister4();
             Assert.Throws<Exception>(() => r4.DIVA = 8);
+            Assert.Throws<Exception>(() => r4.BS = 256);
 
             var r5 = new MAXRegister5();
             Assert.Equal(1, r5.LD);
