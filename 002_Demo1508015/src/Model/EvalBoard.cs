@@ -514,7 +514,7 @@ namespace Demo_1508МТ015.Model
 
         /// <summary>
         /// Starts from the first candidate that passes the limit. It then replaces the result with
-        /// any candidate whose fraction is smaller than that first one's. If none passes, rs[0]
+        /// any candidate whose fraction is smaller than the best one so far. If none passes, rs[0]
         /// rounded is returned.
         /// </summary>
         private uint getNearestInt(double[] rs, Func<double, bool> limit)
@@ -535,6 +535,7 @@ namespace Demo_1508МТ015.Model
             {
                 if (!limit(rs[i]) && (getFrac(rs[i]) < frac))
                 {
+                    frac = getFrac(rs[i]);
                     res = roundToInt(rs[i]);
                 }
             }

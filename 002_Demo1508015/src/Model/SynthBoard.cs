@@ -816,6 +816,7 @@ namespace Demo_1508МТ015.Model
                 if (r4.write() == true)
                 {
                     log.LogDebug("LDPT=" + LDPT);
+                    NotifyPropertyChanged("LDPT");
                 }
             }
         }
@@ -909,9 +910,8 @@ namespace Demo_1508МТ015.Model
                     Fpfd = 100.0 / RefDivider;
 
                     IntegerPart = (uint)(value / 0.5);
-                    // This fraction is truncated, while actFrac2 above is rounded to the nearest
-                    // integer.
-                    FRAC2 = (uint)(getFrac(value / 0.5) * MOD2);
+                    // This fraction is rounded to the nearest integer, like actFrac2 above.
+                    FRAC2 = roundToInt(getFrac(value / 0.5) * MOD2);
                 }
                 else
                 {

@@ -33,9 +33,11 @@ namespace Demo_1508МТ015.Model.Registers
                 flag = io.write(this);
             }
             // After a failed write only the most recent SetField is undone. Earlier changes stay
-            // in data.
+            // in data. A successful write makes the written value the one to restore.
             if (!flag)
                 backup();
+            else
+                backup_data = Data;
             return flag;
         }
         public virtual void backup()
