@@ -153,7 +153,7 @@ namespace Fenbevel
         /// <summary>
         /// The fixed word 7 goes in 0x28-0x2B and the caller's 4 bytes go in 0x30-0x33.
         /// </summary>
-        public bool WiteWriteRead(byte[] data)
+        public bool WriteWriteRead(byte[] data)
         {
             if (data.Length != sizeof(uint)) return false;
 

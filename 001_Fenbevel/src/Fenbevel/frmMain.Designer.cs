@@ -276,7 +276,7 @@
             this.numericUpDownINT.Maximum = new decimal(new int[] { 131071, 0, 0, 0 });
             this.numericUpDownINT.Name = "numericUpDownINT";
             this.numericUpDownINT.TabIndex = 2;
-            this.numericUpDownINT.ValueChanged += new System.EventHandler(this.numericUpDown12_ValueChanged);
+            this.numericUpDownINT.ValueChanged += new System.EventHandler(this.numericUpDownINT_ValueChanged);
             // 
             // tableLayoutPanel38
             // 

@@ -26,7 +26,7 @@ namespace Fenbevel {
         WrReg7 wrReg7 = new WrReg7();
         BaseWrRegister[] wrRegs = new BaseWrRegister[] { null, null, null, null, null, null, null, null };
 
-        RdRed7 rdReg7 = new RdRed7();
+        RdReg7 rdReg7 = new RdReg7();
         RdReg8 rdReg8 = new RdReg8();
         RdReg9 rdReg9 = new RdReg9();
         RdReg10 rdReg10 = new RdReg10();
@@ -84,7 +84,7 @@ namespace Fenbevel {
             sector.DeviceDetected += new Action<bool>(sector_DeviceDetected);
             // WM_DEVICECHANGE reports only changes, so detection is run once at startup to report
             // a board that is already plugged in.
-            sector.DetectDeivceHandle();
+            sector.DetectDeviceHandle();
 
             // The device object wraps the same sector that the detection above uses.
             dev = new Device1508AC025Eval(sector);
@@ -121,11 +121,11 @@ namespace Fenbevel {
             if (m.Msg == WM_DEVICECHANGE) {
                 switch ((int)m.WParam) {
                     case DBT_DEVICEARRIVAL: {
-                            sector.DetectDeivceHandle();
+                            sector.DetectDeviceHandle();
                             break;
                         }
                     case DBT_DEVICEREMOVECOMPLETE: {
-                            sector.DetectDeivceHandle();
+                            sector.DetectDeviceHandle();
                             break;
                         }
                 }
@@ -208,7 +208,7 @@ namespace Fenbevel {
         /// Assigning nd.Value raises ValueChanged again. On that second pass the value is in range
         /// and nothing changes.
         /// </summary>
-        private void numericUpDown12_ValueChanged(object sender, EventArgs e) {
+        private void numericUpDownINT_ValueChanged(object sender, EventArgs e) {
             NumericUpDown nd = sender as NumericUpDown;
             // curval is read before clamping, so each bound is checked against the value the user
             // entered.
@@ -327,7 +327,7 @@ namespace Fenbevel {
             Application.DoEvents();
 
             // Registers 7 down to 1 are sent first, with a 5 ms pause after each. Register 0 is
-            // sent last through WiteWriteRead. On the first failure the method returns without the
+            // sent last through WriteWriteRead. On the first failure the method returns without the
             // success message. Registers already sent stay written, and the device layer reports
             // the error through MessageEvent.
             for (int i = 7; i>=1; i--) {
@@ -335,7 +335,7 @@ namespace Fenbevel {
                 System.Threading.Thread.Sleep(5);
             }
 
-            if (!dev.WiteWriteRead(wrRegs[0].GetSerialized())) return;
+            if (!dev.WriteWriteRead(wrRegs[0].GetSerialized())) return;
 
             outMessage("Запись выполнена.", Color.Green);
         }
@@ -368,10 +368,10 @@ namespace Fenbevel {
         }
 
         private void AboutToolStripMenuItem_Click(object sender, EventArgs e) {
-            frmAbout jj = new frmAbout();
-            if (jj == null || jj.IsDisposed) jj = new frmAbout();
-            jj.ShowDialog(this);
-            jj.Dispose();
+            frmAbout aboutForm = new frmAbout();
+            if (aboutForm == null || aboutForm.IsDisposed) aboutForm = new frmAbout();
+            aboutForm.ShowDialog(this);
+            aboutForm.Dispose();
         }
 
         private void WriteToolStripMenuItem_Click(object sender, EventArgs e) {

@@ -115,7 +115,7 @@ namespace Ralrono
             return _rdBuff;
         }
 
-        public unsafe bool DetectDeivceHandle()
+        public unsafe bool DetectDeviceHandle()
         {
             var physicalDrives = "\\\\.\\PHYSICALDRIVE"; // путь к устройству в файловой системе
             // Only PHYSICALDRIVE0 to PHYSICALDRIVE5 are scanned. A device with a higher number is
@@ -125,19 +125,19 @@ namespace Ralrono
                 bool usbFlag = true;
                 string str_cur = physicalDrives + i;
 
-                // This local handle hides the field. Only the handle of the matching drive is
-                // stored in this._hDevice; the others are closed.
-                IntPtr _hDevice = CreateFile(str_cur, GENERIC_READ | GENERIC_WRITE, FILE_SHARE_READ | FILE_SHARE_WRITE, // получение хэндла
+                // Only the handle of the matching drive is stored in _hDevice; the others are
+                // closed.
+                IntPtr hDevice = CreateFile(str_cur, GENERIC_READ | GENERIC_WRITE, FILE_SHARE_READ | FILE_SHARE_WRITE, // получение хэндла
                 0u, OPEN_EXISTING, FILE_FLAG_NO_BUFFERING, 0);
 
                 // 512 * 7 = 3584 bytes is the start of sector 7. With FILE_FLAG_NO_BUFFERING, the
                 // offset and the read size must be multiples of the sector size, and 3584 and 512
                 // both are.
-                SetFilePointer(_hDevice, 512u * 7, 0u, 0);
+                SetFilePointer(hDevice, SECTOR_SIZE * SECTOR_NUMBER, 0u, FILE_BEGIN);
                 byte[] RdBuff = new byte[SECTOR_SIZE];
                 int pNumByte = 0;
                 fixed (byte* pRdBuff = RdBuff)
-                    ReadFile(_hDevice, pRdBuff, SECTOR_SIZE, &pNumByte, 0);
+                    ReadFile(hDevice, pRdBuff, SECTOR_SIZE, &pNumByte, 0);
                 // Only the first usbDeviceID.Length bytes are compared, so an empty ID matches
                 // drive 0.
                 for (int i_ch = 0; i_ch < usbDeviceID.Length; i_ch++) // цикл по циклу на считанный сектор и серийный номер устройства
@@ -150,50 +150,50 @@ namespace Ralrono
                 }
                 if (usbFlag) // если совпало - присваиваем, выводим сообщение и возвращаем true
                 {
-                    if (this._hDevice != IntPtr.Zero) CloseHandle(this._hDevice);
-                    this._hDevice = _hDevice;
+                    if (_hDevice != IntPtr.Zero) CloseHandle(_hDevice);
+                    _hDevice = hDevice;
                     
                     // True is reported only on the change from disconnected. A repeated successful
                     // scan raises nothing.
                     if (_isConnected == false)
                     {
-                        _changeText.Invoke(true);    
+                        _deviceDetected.Invoke(true);    
                     }
                     _isConnected = true;
                     return true;
                 }
-                CloseHandle(_hDevice);
+                CloseHandle(hDevice);
             }
             _isConnected = false;
             // False is reported after every failed scan. Invoking with no subscriber throws, so
             // DeviceDetected must be subscribed before the first scan.
-            _changeText.Invoke(false);
+            _deviceDetected.Invoke(false);
             return false;
         }
 
-        private Action<bool> _changeText;
+        private Action<bool> _deviceDetected;
         public event Action<bool> DeviceDetected
         {
             add
             {
                 // Lock-free add: it retries until no other thread has changed the delegate between
                 // the read and the swap, so concurrent subscriptions are not lost.
-                var current = _changeText;
+                var current = _deviceDetected;
                 Action<bool> backup;
                 do
                 {
                     backup = current;
-                    current = Interlocked.CompareExchange(ref _changeText, backup + value, backup);
+                    current = Interlocked.CompareExchange(ref _deviceDetected, backup + value, backup);
                 } while (current != backup);
             }
             remove
             {
-                var current = _changeText;
+                var current = _deviceDetected;
                 Action<bool> backup;
                 do
                 {
                     backup = current;
-                    current = Interlocked.CompareExchange(ref _changeText, backup - value, backup);
+                    current = Interlocked.CompareExchange(ref _deviceDetected, backup - value, backup);
                 } while (current != backup);
             }
         }
@@ -204,7 +204,7 @@ namespace Ralrono
         /// <returns>состояние подключения</returns>
         public bool IsConnected()
         {
-            // Holds the result of the last DetectDeivceHandle call. It is false before the first
+            // Holds the result of the last DetectDeviceHandle call. It is false before the first
             // call.
             if (_isConnected)
             {

@@ -17,7 +17,7 @@ namespace Fenbevel.Tests
             var sector = new Sector("Fenbevel USB Module New Lipnik 2 ");
             bool? detected = null;
             sector.DeviceDetected += d => detected = d;
-            sector.DetectDeivceHandle();
+            sector.DetectDeviceHandle();
             Assert.Equal(drive != null, detected);
             var dev = new Device1508AC025Eval(sector);
             dev.MessageEvent += p => codes.Add(p.Code);
@@ -41,7 +41,7 @@ namespace Fenbevel.Tests
 
             for (int i = 7; i >= 1; i--)
                 Assert.True(dev.Write(regs[i].GetSerialized()));
-            Assert.True(dev.WiteWriteRead(r0.GetSerialized()));
+            Assert.True(dev.WriteWriteRead(r0.GetSerialized()));
             Assert.Empty(codes);
 
             Assert.Equal((60u << 15) | (2u << 3), r0.GetReg());
@@ -63,7 +63,7 @@ namespace Fenbevel.Tests
             Environment.SetEnvironmentVariable("EVAL_BOARD_REG8", "ABCDEF10");
             Environment.SetEnvironmentVariable("EVAL_BOARD_REG9", "FFFFFC00");
             Environment.SetEnvironmentVariable("EVAL_BOARD_REG10", "FE000000");
-            var r7 = new RdRed7(); var r8 = new RdReg8(); var r9 = new RdReg9(); var r10 = new RdReg10();
+            var r7 = new RdReg7(); var r8 = new RdReg8(); var r9 = new RdReg9(); var r10 = new RdReg10();
             var updated = new List<uint>();
             foreach (BaseRdRegister reg in new BaseRdRegister[] { r7, r8, r9, r10 })
             {
@@ -97,7 +97,7 @@ namespace Fenbevel.Tests
             codes.Clear();
             var dev = Connect("3", codes);
             Environment.SetEnvironmentVariable("EVAL_BOARD_ERROR", "C0");
-            Assert.False(dev.WiteWriteRead(new WrReg0().GetSerialized()));
+            Assert.False(dev.WriteWriteRead(new WrReg0().GetSerialized()));
             Assert.Equal(new[] {
                 MessageEventParams.Codes.DATA_NTERCHANGE_ERROR,
                 MessageEventParams.Codes.CODE_OR_LPARAM_ERROR,

@@ -85,7 +85,7 @@ namespace Ralrono
 
         public byte[] GetRdBuff() { return _rdBuff; }
 
-        public unsafe bool DetectDeivceHandle()
+        public unsafe bool DetectDeviceHandle()
         {
             string device = @"\\.\PHYSICALDRIVE";
 
@@ -94,16 +94,16 @@ namespace Ralrono
             for (int id = 0; id <= 5; id++)
             {
                 bool found = true;
-                var _hDevice = CreateFile(device + id , GENERIC_READ | GENERIC_WRITE,
+                var hDevice = CreateFile(device + id , GENERIC_READ | GENERIC_WRITE,
                                       FILE_SHARE_READ | FILE_SHARE_WRITE, 0,
                                       OPEN_EXISTING, FILE_FLAG_NO_BUFFERING, 0);
 
-                SetFilePointer(_hDevice, 512 * SECTOR_NUMBER, uint.MinValue, FILE_BEGIN);
+                SetFilePointer(hDevice, SECTOR_SIZE * SECTOR_NUMBER, uint.MinValue, FILE_BEGIN);
 
                 var arr = new byte[SECTOR_SIZE];
                 int numBytesRead = 0;
                     fixed (byte* pByteArray = arr)
-                        ReadFile(_hDevice, pByteArray, SECTOR_SIZE, &numBytesRead, 0);
+                        ReadFile(hDevice, pByteArray, SECTOR_SIZE, &numBytesRead, 0);
 
                     // Each ID char is compared with one raw byte, mirroring how the constructor
                     // and WriteSector store it.
@@ -116,15 +116,15 @@ namespace Ralrono
 
                 if (found)
                 {
-                    if (this._hDevice != IntPtr.Zero) CloseHandle(this._hDevice);
-                    this._hDevice = _hDevice;
+                    if (_hDevice != IntPtr.Zero) CloseHandle(_hDevice);
+                    _hDevice = hDevice;
                     // Raised only on the change to connected, so repeated polling of a present
                     // board stays silent.
                     if (!_isConnected) DeviceDetected.Invoke(true);
                     _isConnected = true;
                     return true;
                 }
-                CloseHandle(_hDevice);
+                CloseHandle(hDevice);
             }
             // Reports false when a connected board disappears, and also once on the very first
             // failed probe so subscribers learn the initial state.
@@ -148,13 +148,13 @@ namespace Ralrono
         }
 
         /// <summary>
-        /// Works on the handle kept by the last successful DetectDeivceHandle. bytearr must hold at
+        /// Works on the handle kept by the last successful DetectDeviceHandle. bytearr must hold at
         /// least SECTOR_SIZE bytes and is cleared before reading.
         /// </summary>
         public unsafe bool ReadSector(ref byte[] bytearr)
         {
             Array.Clear(bytearr, 0, bytearr.Length);
-            SetFilePointer(_hDevice, 512 * SECTOR_NUMBER, uint.MinValue, FILE_BEGIN);
+            SetFilePointer(_hDevice, SECTOR_SIZE * SECTOR_NUMBER, uint.MinValue, FILE_BEGIN);
             int numBytesRead = 0;
             fixed (byte* pByteArray = bytearr)
                 if (!ReadFile(_hDevice, pByteArray, SECTOR_SIZE, &numBytesRead, 0))
@@ -187,7 +187,7 @@ namespace Ralrono
         {
             for (int i = 0; i < _usbDeviceID.Length; i++)
                 bytearr[i] = (byte)_usbDeviceID[i];
-            SetFilePointer(_hDevice, 512 * SECTOR_NUMBER, uint.MinValue, FILE_BEGIN);
+            SetFilePointer(_hDevice, SECTOR_SIZE * SECTOR_NUMBER, uint.MinValue, FILE_BEGIN);
             int numBytesWritten = 0;
             fixed (byte* pByteArray = bytearr)
                 if (!WriteFile(_hDevice, pByteArray, SECTOR_SIZE, &numBytesWritten, 0))

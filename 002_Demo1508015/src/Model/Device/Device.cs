@@ -121,7 +121,7 @@ namespace Demo_1508МТ015.Model.Device
 
         public void open()
         {
-            sector.DetectDeivceHandle();
+            sector.DetectDeviceHandle();
         }
 
         public void close()

@@ -6,9 +6,9 @@ namespace Fenbevel
     /// Single-bit getters return bool. Range getters return the field as an unsigned number, e.g.
     /// VCO_BAND from bits 24..30.
     /// </summary>
-    class RdRed7 : BaseRdRegister
+    class RdReg7 : BaseRdRegister
     {
-        public RdRed7() : base(7){}
+        public RdReg7() : base(7){}
         public bool GetVAS_STAT()
         {
             return ReadFromReg(31);
