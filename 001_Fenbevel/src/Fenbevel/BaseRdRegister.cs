@@ -56,7 +56,6 @@ namespace Fenbevel
         /// </summary>
         protected uint ReadFromReg(int firstbit, int lastbit)
         {
-            uint outv = 0;
             uint mask = 0;
             int size = lastbit - firstbit + 1;
             for (int i = 0; i < size; i++)
@@ -64,8 +63,7 @@ namespace Fenbevel
                 mask |= (1u << i);
             }
             mask <<= firstbit;
-            outv = (this.reg & mask) >> firstbit;
-            return outv;
+            return (this.reg & mask) >> firstbit;
         }
         protected bool ReadFromReg(int firstbit)
         {

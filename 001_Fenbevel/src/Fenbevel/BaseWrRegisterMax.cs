@@ -34,7 +34,6 @@ namespace Fenbevel
         }
         protected uint ReadFromReg(int firstbit, int lastbit)
         {
-            uint outv = 0;
             uint mask = 0;
             int size = lastbit - firstbit + 1;
             for (int i = 0; i < size; i++)
@@ -42,8 +41,7 @@ namespace Fenbevel
                 mask |= (1u << i);
             }
             mask <<= firstbit;
-            outv = (reg & mask) >> firstbit;
-            return outv;
+            return (reg & mask) >> firstbit;
         }
         /// <summary>
         /// Returns 0 or 1 as uint, unlike the read-register overload, which returns bool.

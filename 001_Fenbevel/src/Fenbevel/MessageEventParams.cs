@@ -23,9 +23,7 @@ namespace Fenbevel
         }
         public String GetMessage()
         {
-            String msg= "";
-            msg = messageText[(int)Code];
-            return msg;
+            return messageText[(int)Code];
         }
 
     }

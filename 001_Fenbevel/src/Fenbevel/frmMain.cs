@@ -191,16 +191,14 @@ namespace Fenbevel {
             NumericUpDown nd = sender as NumericUpDown;
             // Charge-pump current label: ICP = 160 × (value + 1) µA. For example, 0 gives 160 µA
             // and 3 gives 640 µA.
-            string s = string.Format("ICP={0}, мкА", 160 * (nd.Value + 1));
-            labelCPCUR.Text = s;
+            labelCPCUR.Text = string.Format("ICP={0}, мкА", 160 * (nd.Value + 1));
         }
 
         private void numericUpDownCPOFF_ValueChanged(object sender, EventArgs e) {
             NumericUpDown nd = sender as NumericUpDown;            
             // Offset current label: IOFF = 5 × (value + 1) µA. For example, 0 gives 5 µA and 7
             // gives 40 µA.
-            string s = string.Format("IOFF={0}, мкА", 5 * (nd.Value + 1));
-            labelCPOFF.Text = s;
+            labelCPOFF.Text = string.Format("IOFF={0}, мкА", 5 * (nd.Value + 1));
         }
 
         /// <summary>
