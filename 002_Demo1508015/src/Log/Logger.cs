@@ -8,7 +8,7 @@ namespace Demo_1508МТ015.Log
     /// </summary>
     public class Logger : ILog
     {
-        private static Logger instanse;
+        private static Logger instance;
         public bool IsDbg { get; set; }
 
         private Logger()
@@ -19,11 +19,11 @@ namespace Demo_1508МТ015.Log
 
         public static Logger getInstance()
         {
-            if(instanse == null)
+            if(instance == null)
             {
-                instanse = new Logger();
+                instance = new Logger();
             }
-            return instanse;
+            return instance;
         }
 
         public void LogDebug(string msg)

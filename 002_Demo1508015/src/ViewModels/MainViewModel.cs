@@ -111,7 +111,7 @@ namespace Demo_1508МТ015.ViewModels
             minusFout = new PlusMinusCommand(() =>
             {
                 eval.Fout1 = eval.Fout1 - eval.dFout1;
-            }, can_sub); ;
+            }, can_sub);
         }
 
         private void Eval_foutCountChanged()

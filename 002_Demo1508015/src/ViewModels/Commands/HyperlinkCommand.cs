@@ -17,7 +17,7 @@ namespace Demo_1508МТ015.ViewModels.Commands
 
         public event EventHandler CanExecuteChanged;
 
-        public bool CanExecute(object execute)
+        public bool CanExecute(object parameter)
         {
             return true;
         }

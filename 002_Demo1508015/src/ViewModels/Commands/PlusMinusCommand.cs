@@ -10,12 +10,12 @@ namespace Demo_1508МТ015.ViewModels.Commands
     public class PlusMinusCommand : ICommand
     {        
         private Action _execute;
-        private Func<bool> _func;
+        private Func<bool> _canExecute;
 
-        public PlusMinusCommand(Action execute, Func<bool> func)
+        public PlusMinusCommand(Action execute, Func<bool> canExecute)
         {            
             _execute = execute;
-            _func = func;
+            _canExecute = canExecute;
         }
 
         public event EventHandler CanExecuteChanged;
@@ -30,7 +30,7 @@ namespace Demo_1508МТ015.ViewModels.Commands
 
         public bool CanExecute(object parameter)
         {
-            return _func == null? true : _func();
+            return _canExecute == null? true : _canExecute();
         }
 
         public void Execute(object parameter)
