@@ -173,15 +173,13 @@ namespace Demo_1508МТ015.Model
         protected double getFvco(double fout, ref uint div1)
         {
             double dtmp = 0.0;
-            double mind = 3000.0;
-            double maxd = 6000.0;
             uint[] div = new uint[]{0, 1, 2, 3, 4, 5, 6, 7};
             uint dval = 7;
             double res = 0.0;
             foreach(uint d in div)
             {
                 dtmp = fout * Math.Pow(2, d);
-                if((dtmp >= mind) && (dtmp <= maxd) && (d <= dval))
+                if((dtmp >= minFvco) && (dtmp <= maxFvco) && (d <= dval))
                 {
                     dval = d;
                     res = dtmp;
@@ -222,13 +220,13 @@ namespace Demo_1508МТ015.Model
         protected double round(double df, double val)
         {
             double ret = 0;
-            if ((df >= 0.005) && (df < 1))
+            if ((df >= mindFout1) && (df < 1))
             {
                 ret = roundToNet(val, 0.005);
             }
-            else if ((df >= 1) && (df <= 100))
+            else if ((df >= 1) && (df <= maxdFout1))
             {
-                ret = (double)roundToInt(val);
+                ret = roundToInt(val);
             }
             return ret;
         }
@@ -423,10 +421,10 @@ namespace Demo_1508МТ015.Model
             if (!checkFvco())
                 return notInRange;
             div = !MUXCMOS ? DIV1 : DIV2;
-            double flvds = Fvco / Math.Pow(2, div);
-            if ((flvds >= minFcmos) && (flvds <= maxFcmos))
+            double fcmos = Fvco / Math.Pow(2, div);
+            if ((fcmos >= minFcmos) && (fcmos <= maxFcmos))
             {
-                res = fmtOutput(flvds);
+                res = fmtOutput(fcmos);
             }
             else
                 res = notInRange;

@@ -174,7 +174,7 @@ namespace Demo_1508МТ015.Model
                 sfout2 = value;
                 // An out-of-range message is hidden while the matching output is disabled. Fout2,
                 // Flvds and Fcmos use the same rule with BUF2_EN, LVDS_EN and CMOS_EN.
-                if(value.Equals("Вне диапазона!") && BUF2_EN == false)
+                if(value.Equals(notInRange) && BUF2_EN == false)
                 {
                     sfout2 = "";
                 }
@@ -192,7 +192,7 @@ namespace Demo_1508МТ015.Model
             set
             {
                 sflvds = value;
-                if (value.Equals("Вне диапазона!") && LVDS_EN == false)
+                if (value.Equals(notInRange) && LVDS_EN == false)
                 {
                     sflvds = "";
                 }
@@ -209,7 +209,7 @@ namespace Demo_1508МТ015.Model
             set
             {
                 sfcmos = value;
-                if (value.Equals("Вне диапазона!") && CMOS_EN == false)
+                if (value.Equals(notInRange) && CMOS_EN == false)
                 {
                     sfcmos = "";
                 }
@@ -467,7 +467,7 @@ namespace Demo_1508МТ015.Model
                 // enabling, so the text follows the enable flag.
                 if(value == false)
                 {
-                    if(Fout2.Equals("Вне диапазона!")) Fout2 = "";
+                    if(Fout2.Equals(notInRange)) Fout2 = "";
                 }
                 r5.BUF2_EN = value;
                 if (r5.write() == true)
@@ -478,7 +478,7 @@ namespace Demo_1508МТ015.Model
                 }
                 if(value == true)
                 {
-                    if (Fout2.Equals("")) Fout2 = "Вне диапазона!";
+                    if (Fout2.Equals("")) Fout2 = notInRange;
                 }
             }
         }
@@ -680,7 +680,7 @@ namespace Demo_1508МТ015.Model
             {
                 if (value == false)
                 {
-                    if (Flvds.Equals("Вне диапазона!")) Flvds = "";
+                    if (Flvds.Equals(notInRange)) Flvds = "";
                 }
                 r5.LVDS_EN = value;
                 if (r5.write() == true)
@@ -690,7 +690,7 @@ namespace Demo_1508МТ015.Model
                 }
                 if(value == true)
                 {
-                    if (Flvds.Equals("")) Flvds = "Вне диапазона!";
+                    if (Flvds.Equals("")) Flvds = notInRange;
                 }
             }
         }
@@ -704,7 +704,7 @@ namespace Demo_1508МТ015.Model
             {
                 if (value == false)
                 {
-                    if (Fcmos.Equals("Вне диапазона!")) Fcmos = "";
+                    if (Fcmos.Equals(notInRange)) Fcmos = "";
                 }
                 r5.CMOS_EN = value;
                 if (r5.write() == true)
@@ -714,7 +714,7 @@ namespace Demo_1508МТ015.Model
                 }
                 if (value == true)
                 {
-                    if (Fcmos.Equals("")) Fcmos = "Вне диапазона!";
+                    if (Fcmos.Equals("")) Fcmos = notInRange;
                 }
             }
         }
@@ -876,7 +876,7 @@ namespace Demo_1508МТ015.Model
 
             // Fractional mode for fine steps. The phase detector runs at 100/R, for example 50
             // with R = 2.
-            if ((dFout1 >= 0.005) && (dFout1 < 1.0))
+            if ((dFout1 >= mindFout1) && (dFout1 < 1.0))
             {
                 MODSEL = 0;
                 RefDivider = 2;
@@ -926,7 +926,7 @@ namespace Demo_1508МТ015.Model
             }
             // Integer mode for coarse steps. R and INT come from getR and getINT, and there is no
             // fraction.
-            if (dFout1 >= 1.0 && dFout1 <= 100.0)
+            if (dFout1 >= 1.0 && dFout1 <= maxdFout1)
             {
                 MODSEL = 3;
                 RefDivider = getR();

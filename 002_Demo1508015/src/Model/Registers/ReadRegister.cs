@@ -18,9 +18,8 @@ namespace Demo_1508МТ015.Model.Registers
             uint _31_24 = (uint)(srldata[3] << 24);
             uint _23_16 = (uint)(srldata[2] << 16);
             uint _15_8 = (uint)(srldata[1] << 8);
-            uint _7_0 = (byte)srldata[0];
+            uint _7_0 = srldata[0];
 
-            this.data = (uint)0;
             this.data =  _31_24 | _23_16 | _15_8 | _7_0;
         }
 

@@ -15,15 +15,15 @@ namespace Demo_1508МТ015.Model.Registers
         {
             get
             {
-                return data & (uint)0b_111;
+                return data & 0b_111;
             }
             private set
             {
                 // The address can only OR bits in, so it is correct only while data's low bits are
                 // still zero, as they are in the constructor. Values above 7 are ignored.
-                if (value >= 0 && value <= (uint)0b_111)
+                if (value >= 0 && value <= 0b_111)
                 {
-                    data |= value & (uint)0b_111;
+                    data |= value & 0b_111;
                 }
             }
         }
@@ -82,7 +82,7 @@ namespace Demo_1508МТ015.Model.Registers
         }
         protected void loadBool(bool value, Field f)
         {
-            uint newVal = value ? (uint)1 : (uint)0;
+            uint newVal = value ? 1u : 0u;
             loadUint(newVal, f);
         }
 
@@ -128,10 +128,10 @@ namespace Demo_1508МТ015.Model.Registers
         public byte[] GetSerialized()
         {
             byte[] output = new byte[] { 0, 0, 0, 0 };
-            output[3] = (byte)((data & (uint)0xFF_00_00_00) >> 24);
-            output[2] = (byte)((data & (uint)0x00_FF_00_00) >> 16);
-            output[1] = (byte)((data & (uint)0x00_00_FF_00) >> 8);
-            output[0] = (byte)(data & (uint)0x00_00_00_FF);
+            output[3] = (byte)((data & 0xFF_00_00_00) >> 24);
+            output[2] = (byte)((data & 0x00_FF_00_00) >> 16);
+            output[1] = (byte)((data & 0x00_00_FF_00) >> 8);
+            output[0] = (byte)(data & 0x00_00_00_FF);
             return output;
         }
         
